@@ -760,13 +760,13 @@ namespace BaseQueryPlugin
             // 
             // name
             // 
-            this.name.ActiveLinkColor = System.Drawing.Color.Empty;
+            this.name.ActiveLinkColor = System.Drawing.Color.Black;
             this.name.DataPropertyName = "name";
             this.name.HeaderText = "文档名";
             this.name.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-            this.name.LinkColor = System.Drawing.Color.Empty;
+            this.name.LinkColor = System.Drawing.Color.Black;
             this.name.Name = "name";
-            this.name.VisitedLinkColor = System.Drawing.Color.Empty;
+            this.name.VisitedLinkColor = System.Drawing.Color.Black;
             this.name.Width = 492;
             // 
             // imageDown
