@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BaseQueryPlugin.Tests
+{
+    /// <summary>
+    /// 像示例宿主那样把 FrmBaseQuery 放进显示的窗口，取其控件、点击其按钮、调用其事件处理方法
+    /// </summary>
+    internal sealed class ScreenHarness : IDisposable
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        private readonly Form _Form = new Form();
+
+        public ScreenHarness()
+        {
+            this.Screen = new FrmBaseQuery { Dock = DockStyle.Fill };
+            this._Form.ClientSize = new Size(1159, 570);
+            this._Form.Controls.Add(this.Screen);
+            this._Form.Show();
+            Application.DoEvents();
+        }
+
+        public FrmBaseQuery Screen { get; private set; }
+
+        public DataGridView Grid
+        {
+            get { return this.Get<DataGridView>("dataGridView1"); }
+        }
+
+        /// <summary>
+        /// 当前页各行的文档名
+        /// </summary>
+        public List<string> Names
+        {
+            get { return this.Column("name"); }
+        }
+
+        public List<string> Column(string columnName)
+        {
+            return this.Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[columnName].Value.ToString()).ToList();
+        }
+
+        public T Get<T>(string fieldName)
+        {
+            return (T)typeof(FrmBaseQuery).GetField(fieldName, Private).GetValue(this.Screen);
+        }
+
+        public string Text(string controlName)
+        {
+            return this.Get<Control>(controlName).Text;
+        }
+
+        public bool Enabled(string controlName)
+        {
+            return this.Get<Control>(controlName).Enabled;
+        }
+
+        public void Type(string controlName, string text)
+        {
+            this.Get<Control>(controlName).Text = text;
+        }
+
+        public void Click(string buttonName)
+        {
+            this.Get<Button>(buttonName).PerformClick();
+            Application.DoEvents();
+        }
+
+        public void Invoke(string methodName, params object[] args)
+        {
+            typeof(FrmBaseQuery).GetMethod(methodName, Private).Invoke(this.Screen, args);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// 单击某行某列的单元格
+        /// </summary>
+        public void ClickCell(int rowIndex, string columnName)
+        {
+            this.Invoke("dataGridView1_CellClick", this.Grid, new DataGridViewCellEventArgs(this.Grid.Columns[columnName].Index, rowIndex));
+        }
+
+        /// <summary>
+        /// 勾选或取消勾选某行的复选框
+        /// </summary>
+        public void Tick(int rowIndex, bool value)
+        {
+            DataGridViewCell cell = this.Grid.Rows[rowIndex].Cells["colSelect"];
+            this.Grid.CurrentCell = cell;
+            cell.Value = value;
+            this.Invoke("dataGridView1_CurrentCellDirtyStateChanged", this.Grid, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 执行操作，关闭其间弹出的消息框，返回“标题：内容”
+        /// </summary>
+        public static List<string> CatchMessages(Action action)
+        {
+            List<string> messages = new List<string>();
+            FieldInfo textField = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", Private);
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => textField.DeclaringType.IsInstanceOfType(f)).ToList())
+                    {
+                        messages.Add(form.Text + "：" + textField.GetValue(form));
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return messages;
+        }
+
+        public void Dispose()
+        {
+            this._Form.Close();
+            this._Form.Dispose();
+        }
+    }
+}
