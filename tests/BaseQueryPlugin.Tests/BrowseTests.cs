@@ -142,6 +142,7 @@ namespace BaseQueryPlugin.Tests
                 Assert.Equal(new[] { "False", "False", "True" }, screen.Column("colSelect").Take(3));
                 Assert.Same(pictures["xls"], screen.Get<PictureBox>("pictureEdit1").Image);
                 Assert.Equal("2024年第一季度销售数据统...", screen.Text("lblHeadInfo1"));
+                Assert.Equal("文件大小：", screen.Text("lblFileSize"));
                 Assert.Equal(
                     new[] { "2.5MB", "王强", "销售部", new DateTime(2024, 4, 2, 8, 0, 0).ToString(), "3", "8", "22", "季度销售统计" },
                     new[] { "lblFileSizeValue", "lblUploadUserValue", "lblOwnerValue", "lblCreateDateValue", "lblGradeValue", "lblDownCountValue", "lblOnlineseeCountValue", "lblRemarkValue" }.Select(screen.Text));

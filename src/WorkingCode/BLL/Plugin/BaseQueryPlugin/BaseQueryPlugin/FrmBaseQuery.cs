@@ -325,6 +325,7 @@ namespace BaseQueryPlugin
                     lblHeadInfo.Visible = false;
                     lblHeadInfo1.Visible = true;
                     lblHeadInfo1.Text = this.formatName(dr["name"].ToString());
+                    lblFileSize.Text = "文件大小：";
                     lblFileSizeValue.Text = dr["fileSize"].ToString();
                     lblUploadUserValue.Text = dr["uploadUser"].ToString();
                     lblOwnerValue.Text = dr["owner"].ToString();
