@@ -24,13 +24,8 @@ namespace BaseQueryPlugin
         /// <returns></returns>
         public DataTable GetQueryList(string filter)
         {
-            DataTable source = this.readFavorites();
-            DataTable result = source.Clone();
-            foreach (DataRow dr in source.Select(filter))
-            {
-                result.ImportRow(dr);
-            }
-            return result;
+            //DataView保持数据文件中的顺序
+            return new DataView(this.readFavorites(), filter, "", DataViewRowState.CurrentRows).ToTable();
         }
 
         /// <summary>
