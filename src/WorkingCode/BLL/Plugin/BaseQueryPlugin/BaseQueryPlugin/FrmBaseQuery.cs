@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -113,11 +114,75 @@ namespace BaseQueryPlugin
         /// </summary>
         private void initFormInfo()
         {
-            this._DocDataTable = new BaseQueryClass().GetQueryList("");
+            string filter;
+            try
+            {
+                filter = this.getQueryFilter();
+            }
+            catch
+            {
+                MessageBox.Show("请输入正确的文档大小（KB）和日期！", "错误提示");
+                return;
+            }
+            this._DocDataTable = new BaseQueryClass().GetQueryList(filter);
 
             this.dataGridView1.DataSource = _DocDataTable;
             this.InitDataSet();
             this.initFolder();
+        }
+
+        /// <summary>
+        /// 由搜索条件生成筛选表达式，空的条件不设限
+        /// </summary>
+        /// <returns></returns>
+        private string getQueryFilter()
+        {
+            List<string> conditions = new List<string>();
+            if (txtDocumentName.Text != "")
+            {
+                conditions.Add("name LIKE '%" + txtDocumentName.Text.Replace("'", "''") + "%'");
+            }
+            if (txtDocType.Text != "")
+            {
+                conditions.Add("format = '" + txtDocType.Text.Replace("'", "''") + "'");
+            }
+            if (txtUploadinger.Text != "")
+            {
+                conditions.Add("uploadUser LIKE '%" + txtUploadinger.Text.Replace("'", "''") + "%'");
+            }
+            //与getSizeKiloBit相同：MB乘以1024，其余按KB
+            string sizeKiloBit = "IIF(SUBSTRING(fileSize, LEN(fileSize) - 1, 2) = 'MB', 1024, 1) * CONVERT(SUBSTRING(fileSize, 1, LEN(fileSize) - 2), 'System.Double')";
+            if (txtDocSizeMin.Text != "")
+            {
+                conditions.Add(sizeKiloBit + " >= " + Convert.ToDouble(txtDocSizeMin.Text).ToString(CultureInfo.InvariantCulture));
+            }
+            if (txtDocSizeMax.Text != "")
+            {
+                conditions.Add(sizeKiloBit + " <= " + Convert.ToDouble(txtDocSizeMax.Text).ToString(CultureInfo.InvariantCulture));
+            }
+            this.addDateRange(conditions, "createDate", txtCreateDateStart.Text, txtCreateDateEnd.Text);
+            this.addDateRange(conditions, "uploadDate", txtUploadingDateStart.Text, txtUploadingDateEnd.Text);
+            this.addDateRange(conditions, "addTime", txtFavoriteDateStart.Text, txtFavoriteDateEnd.Text);
+            return string.Join(" AND ", conditions);
+        }
+
+        /// <summary>
+        /// 日期范围条件，起止两天都包含在内
+        /// </summary>
+        /// <param name="conditions"></param>
+        /// <param name="fieldName"></param>
+        /// <param name="startDate"></param>
+        /// <param name="endDate"></param>
+        private void addDateRange(List<string> conditions, string fieldName, string startDate, string endDate)
+        {
+            if (startDate != "")
+            {
+                conditions.Add(fieldName + " >= #" + Convert.ToDateTime(startDate).Date.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#");
+            }
+            if (endDate != "")
+            {
+                conditions.Add(fieldName + " < #" + Convert.ToDateTime(endDate).Date.AddDays(1).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#");
+            }
         }
         #endregion
         //重置搜索结果
@@ -667,6 +732,7 @@ namespace BaseQueryPlugin
             nMax = _DocDataTable.Rows.Count;
             pageCount = nMax / pageSize;
             if (nMax % pageSize > 0) pageCount++;
+            if (pageCount == 0) pageCount = 1;
             pageCurrent = 1;
             nCurrent = 0;
             this.LoadData();
@@ -803,6 +869,7 @@ namespace BaseQueryPlugin
         /// </summary>
         private void loadButtonStatus()
         {
+            btnJumpPage.Enabled = true;
             if (pageCount == 1)
             {
                 btnFirst.Enabled = false;
