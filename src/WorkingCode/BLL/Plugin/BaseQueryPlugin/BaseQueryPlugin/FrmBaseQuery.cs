@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -618,7 +619,7 @@ namespace BaseQueryPlugin
         /// <param name="e"></param>
         private void 时间从新到旧ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.SortDatatable("uploadUser", "desc");
+            this.SortDatatable("uploadDate", "desc");
         }
         /// <summary>
         /// 时间从旧到新
@@ -627,7 +628,7 @@ namespace BaseQueryPlugin
         /// <param name="e"></param>
         private void 时间从旧到新ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.SortDatatable("uploadUser", "asc");
+            this.SortDatatable("uploadDate", "asc");
         }
         /// <summary>
         /// 文档从大到小
@@ -690,7 +691,10 @@ namespace BaseQueryPlugin
         /// <param name="sortType"></param>
         private void SortDatatable(string fieldName, string sortType)
         {
-            DataRow[] drarr = _DocDataTable.Select("", fieldName + " " + sortType);
+            //文档大小按getSizeKiloBit读出的KB数排序
+            DataRow[] drarr = fieldName == "fileSize"
+                ? _DocDataTable.Select().OrderBy(dr => (sortType == "desc" ? -1 : 1) * this.getSizeKiloBit(dr["fileSize"].ToString())).ToArray()
+                : _DocDataTable.Select("", fieldName + " " + sortType);
             DataTable dt2 = new DataTable();
             dt2 = _DocDataTable.Clone();
             foreach (DataRow dr in drarr)
