@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -11,12 +12,15 @@ using Xunit;
 namespace BaseQueryPlugin.Tests
 {
     /// <summary>
-    /// 像示例宿主那样把 FrmBaseQuery 放进显示的窗口，取其控件、点击其按钮、调用其事件处理方法
+    /// 像示例宿主那样把 FrmBaseQuery 放进显示的窗口，取其控件、点击其按钮、调用其事件处理方法；
+    /// 结束时还原测试输出目录中的收藏夹数据副本
     /// </summary>
     internal sealed class ScreenHarness : IDisposable
     {
+        public static readonly string DataFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         private readonly Form _Form = new Form();
+        private readonly byte[] _Favorites = File.ReadAllBytes(Path.Combine(DataFolder, "Favorites.xml"));
 
         public ScreenHarness()
         {
@@ -99,20 +103,28 @@ namespace BaseQueryPlugin.Tests
         }
 
         /// <summary>
-        /// 执行操作，关闭其间弹出的消息框，返回“标题：内容”
+        /// 执行操作，关闭其间弹出的消息框，返回“标题：内容”；其他对话框交给 answerDialog
         /// </summary>
-        public static List<string> CatchMessages(Action action)
+        public static List<string> CatchMessages(Action action, Action<Form> answerDialog = null)
         {
+            HashSet<Form> answered = new HashSet<Form>();
             List<string> messages = new List<string>();
             FieldInfo textField = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic).GetField("msgbox_text", Private);
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (sender, e) =>
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => textField.DeclaringType.IsInstanceOfType(f)).ToList())
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
-                        messages.Add(form.Text + "：" + textField.GetValue(form));
-                        form.Close();
+                        if (textField.DeclaringType.IsInstanceOfType(form))
+                        {
+                            messages.Add(form.Text + "：" + textField.GetValue(form));
+                            form.Close();
+                        }
+                        else if (answerDialog != null && answered.Add(form))
+                        {
+                            answerDialog(form);
+                        }
                     }
                 };
                 timer.Start();
@@ -121,10 +133,23 @@ namespace BaseQueryPlugin.Tests
             return messages;
         }
 
+        /// <summary>
+        /// 在文件夹对话框中选定文件夹并确定
+        /// </summary>
+        public static Action<Form> ChooseFolder(string path)
+        {
+            return form =>
+            {
+                ((FolderBrowserDialog)form.GetType().GetField("owner", Private).GetValue(form)).SelectedPath = path;
+                form.DialogResult = DialogResult.OK;
+            };
+        }
+
         public void Dispose()
         {
             this._Form.Close();
             this._Form.Dispose();
+            File.WriteAllBytes(Path.Combine(DataFolder, "Favorites.xml"), this._Favorites);
         }
     }
 }

@@ -25,7 +25,13 @@ namespace BaseQueryPlugin
         public DataTable GetQueryList(string filter)
         {
             //DataView保持数据文件中的顺序
-            return new DataView(this.readFavorites(), filter, "", DataViewRowState.CurrentRows).ToTable();
+            DataTable result = new DataView(this.readFavorites(), filter, "", DataViewRowState.CurrentRows).ToTable();
+            //文档路径相对于数据文件所在的目录
+            foreach (DataRow dr in result.Rows)
+            {
+                dr["fullpath"] = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(_DataFile), dr["fullpath"].ToString()));
+            }
+            return result;
         }
 
         /// <summary>
@@ -37,6 +43,42 @@ namespace BaseQueryPlugin
             DataSet ds = new DataSet();
             ds.ReadXml(_DataFile, XmlReadMode.ReadSchema);
             return ds.Tables["Favorite"];
+        }
+        #endregion
+
+        #region 修改
+        /// <summary>
+        /// 取消收藏：从收藏夹数据中删除文档
+        /// </summary>
+        /// <param name="docId"></param>
+        public void DeleteFavorite(string docId)
+        {
+            DataTable dt = this.readFavorites();
+            this.findFavorite(dt, docId).Delete();
+            dt.DataSet.WriteXml(_DataFile, XmlWriteMode.WriteSchema);
+        }
+
+        /// <summary>
+        /// 保存文档评分
+        /// </summary>
+        /// <param name="docId"></param>
+        /// <param name="grade">1到5之间的评分</param>
+        public void SaveGrade(string docId, int grade)
+        {
+            DataTable dt = this.readFavorites();
+            this.findFavorite(dt, docId)["grade"] = grade;
+            dt.DataSet.WriteXml(_DataFile, XmlWriteMode.WriteSchema);
+        }
+
+        /// <summary>
+        /// 按文档ID查找收藏
+        /// </summary>
+        /// <param name="dt"></param>
+        /// <param name="docId"></param>
+        /// <returns></returns>
+        private DataRow findFavorite(DataTable dt, string docId)
+        {
+            return dt.Select("Id='" + docId.Replace("'", "''") + "'")[0];
         }
         #endregion
     }

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -74,6 +76,20 @@ namespace BaseQueryPlugin
         //下载按钮
         private void btnDown_Click(object sender, EventArgs e)
         {
+            List<string> fullPaths = new List<string>();
+            foreach (DataGridViewRow dr in dataGridView1.Rows)
+            {
+                if (Convert.ToBoolean(dr.Cells["colSelect"].Value))
+                {
+                    fullPaths.Add(dr.Cells["fullpath"].Value.ToString());
+                }
+            }
+            if (fullPaths.Count == 0)
+            {
+                MessageBox.Show("请先勾选要下载的文档！", "文档提示");
+                return;
+            }
+            this.downloadDocuments(fullPaths);
         }
 
         //刷新按钮
@@ -84,22 +100,35 @@ namespace BaseQueryPlugin
         #region 快捷菜单
         private void 取消收藏ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new BaseQueryClass().DeleteFavorite(_SelectedDocId);
+            this.initFormInfo();
         }
 
         private void sToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this.openDocument(this.getSelectedRow()["fullpath"].ToString());
         }
 
         private void 下载ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this.downloadDocuments(new List<string> { this.getSelectedRow()["fullpath"].ToString() });
         }
 
         private void 评价ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            DataRow dr = this.getSelectedRow();
+            int grade = this.askGrade(Convert.ToInt32(dr["grade"]));
+            if (grade > 0)
+            {
+                new BaseQueryClass().SaveGrade(_SelectedDocId, grade);
+                dr["grade"] = grade;
+                this.showDetailInfo();
+            }
         }
 
         private void 详细信息ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            this.showDetailInfo();
         }
 
         #endregion
@@ -220,7 +249,7 @@ namespace BaseQueryPlugin
                 {
                     if (selectedColumn.Name == "imageDown")
                     {
-                        MessageBox.Show("----loading....---");
+                        this.downloadDocuments(new List<string> { dataGridView1.Rows[e.RowIndex].Cells["fullpath"].Value.ToString() });
                     }
                     if (selectedColumn.Name == "imageMore")
                     {
@@ -269,7 +298,7 @@ namespace BaseQueryPlugin
                 //判断获取的列名是不是文档名称列
                 if (selectedColumn.Name == "name")
                 {
-                     MessageBox.Show("打开文档："+dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString(), "文档提示");
+                     this.openDocument(dataGridView1.Rows[e.RowIndex].Cells["fullpath"].Value.ToString());
                 }
             }
         }
@@ -282,6 +311,7 @@ namespace BaseQueryPlugin
             {
                 if (selectedColumn.Name == "name" && e.Button == MouseButtons.Right)
                 {
+                    _SelectedDocId = dataGridView1.Rows[e.RowIndex].Cells["Id"].Value.ToString();
                     contextMenuStrip2.Show(Control.MousePosition.X, Control.MousePosition.Y);
                 }
             }
@@ -536,6 +566,81 @@ namespace BaseQueryPlugin
                 result = Convert.ToDouble(sizeStrs);
             }
             return result;
+        }
+
+        /// <summary>
+        /// 选中的文档
+        /// </summary>
+        /// <returns></returns>
+        private DataRow getSelectedRow()
+        {
+            return _DocDataTable.Select("Id='" + _SelectedDocId.Replace("'", "''") + "'")[0];
+        }
+        #endregion
+
+        #region 打开、下载与评价文档
+        /// <summary>
+        /// 用系统指定的程序打开文档
+        /// </summary>
+        /// <param name="fullPath"></param>
+        private void openDocument(string fullPath)
+        {
+            if (!File.Exists(fullPath))
+            {
+                MessageBox.Show("文档不存在：" + fullPath, "错误提示");
+                return;
+            }
+            //Linux下（Mono）由xdg-open交给系统指定的程序
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + fullPath + "\"");
+            }
+            else
+            {
+                Process.Start(fullPath);
+            }
+        }
+
+        /// <summary>
+        /// 选择文件夹，把文档复制到其中
+        /// </summary>
+        /// <param name="fullPaths"></param>
+        private void downloadDocuments(List<string> fullPaths)
+        {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                foreach (string fullPath in fullPaths)
+                {
+                    File.Copy(fullPath, Path.Combine(dialog.SelectedPath, Path.GetFileName(fullPath)), true);
+                }
+                MessageBox.Show("已下载" + fullPaths.Count + "个文档到：" + dialog.SelectedPath, "文档提示");
+            }
+        }
+
+        /// <summary>
+        /// 评分对话框，返回1到5之间的评分，取消时返回0
+        /// </summary>
+        /// <param name="grade">当前评分</param>
+        /// <returns></returns>
+        private int askGrade(int grade)
+        {
+            using (Form dialog = new Form())
+            {
+                NumericUpDown numGrade = new NumericUpDown { Minimum = 1, Maximum = 5, Value = grade, Location = new Point(12, 12), Width = 60 };
+                Button btnOk = new Button { Text = "确定", DialogResult = DialogResult.OK, Location = new Point(84, 10) };
+                dialog.Text = "评价";
+                dialog.FormBorderStyle = FormBorderStyle.FixedDialog;
+                dialog.StartPosition = FormStartPosition.CenterParent;
+                dialog.ClientSize = new Size(172, 44);
+                dialog.AcceptButton = btnOk;
+                dialog.Controls.Add(numGrade);
+                dialog.Controls.Add(btnOk);
+                return dialog.ShowDialog(this) == DialogResult.OK ? (int)numGrade.Value : 0;
+            }
         }
         #endregion
 
