@@ -22,7 +22,7 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     /// <summary>
-    /// 编辑框上的按钮
+    /// 编辑框上的按钮：替身中日期只靠输入，按钮不显示
     /// </summary>
     public class EditorButton
     {
@@ -32,10 +32,7 @@ namespace DevExpress.XtraEditors.Controls
 
         public EditorButton(ButtonPredefines kind)
         {
-            this.Kind = kind;
         }
-
-        public ButtonPredefines Kind { get; private set; }
     }
 
     /// <summary>
