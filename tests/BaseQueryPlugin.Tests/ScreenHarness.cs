@@ -92,14 +92,15 @@ namespace BaseQueryPlugin.Tests
         }
 
         /// <summary>
-        /// 勾选或取消勾选某行的复选框
+        /// 像鼠标单击那样经由表格自身的事件路径勾选或取消勾选某行的复选框
         /// </summary>
         public void Tick(int rowIndex, bool value)
         {
             DataGridViewCell cell = this.Grid.Rows[rowIndex].Cells["colSelect"];
             this.Grid.CurrentCell = cell;
-            cell.Value = value;
-            this.Invoke("dataGridView1_CurrentCellDirtyStateChanged", this.Grid, EventArgs.Empty);
+            typeof(DataGridView).GetMethod("OnCellContentClick", Private).Invoke(this.Grid, new object[] { new DataGridViewCellEventArgs(cell.ColumnIndex, rowIndex) });
+            Application.DoEvents();
+            Assert.Equal(value, cell.Value);
         }
 
         /// <summary>

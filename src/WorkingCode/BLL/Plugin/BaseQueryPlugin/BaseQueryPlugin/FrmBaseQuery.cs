@@ -392,6 +392,19 @@ namespace BaseQueryPlugin
                 this.initFormInfo();
             }
         }
+        /// <summary>
+        /// 单击checkbox：勾选值尚未提交时（Mono下单击不触发CurrentCellDirtyStateChanged）执行勾选处理
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridViewCell cell = dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            if (cell.OwningColumn.Name == "colSelect" && !Equals(cell.Value, cell.EditedFormattedValue))
+            {
+                this.dataGridView1_CurrentCellDirtyStateChanged(sender, e);
+            }
+        }
         #endregion
 
         #endregion
