@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -85,6 +86,32 @@ namespace BaseQueryPlugin.Tests
             }
             finally
             {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void DownloadGoesOnPastAMissingFileAndCountsOnlyTheCopies()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            string file = Path.Combine(ScreenHarness.DataFolder, "Documents", "project-plan.doc");
+            Directory.CreateDirectory(folder);
+            File.Move(file, file + ".bak");
+            try
+            {
+                using (ScreenHarness screen = new ScreenHarness())
+                {
+                    screen.Tick(0, true);
+                    screen.Tick(3, true);
+                    List<string> messages = ScreenHarness.CatchMessages(() => screen.Click("btnDown"), ScreenHarness.ChooseFolder(folder));
+                    Assert.StartsWith("错误提示：下载失败：", messages[0]);
+                    Assert.Equal("文档提示：已下载1个文档到：" + folder, messages[1]);
+                    Assert.Equal(new[] { "minutes.txt" }, Directory.GetFiles(folder).Select(Path.GetFileName));
+                }
+            }
+            finally
+            {
+                File.Move(file + ".bak", file);
                 Directory.Delete(folder, true);
             }
         }

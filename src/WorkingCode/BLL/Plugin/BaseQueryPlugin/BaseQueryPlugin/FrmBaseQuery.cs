@@ -615,7 +615,7 @@ namespace BaseQueryPlugin
         }
 
         /// <summary>
-        /// 选择文件夹，把文档复制到其中
+        /// 选择文件夹，把文档复制到其中，复制不了的文档逐个提示
         /// </summary>
         /// <param name="fullPaths"></param>
         private void downloadDocuments(List<string> fullPaths)
@@ -626,11 +626,20 @@ namespace BaseQueryPlugin
                 {
                     return;
                 }
+                int count = 0;
                 foreach (string fullPath in fullPaths)
                 {
-                    File.Copy(fullPath, Path.Combine(dialog.SelectedPath, Path.GetFileName(fullPath)), true);
+                    try
+                    {
+                        File.Copy(fullPath, Path.Combine(dialog.SelectedPath, Path.GetFileName(fullPath)), true);
+                        count++;
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("下载失败：" + ex.Message, "错误提示");
+                    }
                 }
-                MessageBox.Show("已下载" + fullPaths.Count + "个文档到：" + dialog.SelectedPath, "文档提示");
+                MessageBox.Show("已下载" + count + "个文档到：" + dialog.SelectedPath, "文档提示");
             }
         }
 
