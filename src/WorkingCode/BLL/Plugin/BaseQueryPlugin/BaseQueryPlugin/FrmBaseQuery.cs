@@ -228,6 +228,7 @@ namespace BaseQueryPlugin
             this.txtFavoriteDateStart.Text = "";
             this.txtFavoriteDateEnd.Text = "";
             this.txtDocType.Text = "";
+            this.txtUploadinger.Text = "";
         }
         #endregion
         #region Datagridview事件
