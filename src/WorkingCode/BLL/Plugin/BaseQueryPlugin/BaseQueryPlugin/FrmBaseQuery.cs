@@ -293,6 +293,7 @@ namespace BaseQueryPlugin
         /// <param name="e"></param>
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             selectedColumn = dataGridView1.Columns[e.ColumnIndex];
             if (selectedColumn is DataGridViewLinkColumn)
             {
@@ -307,6 +308,7 @@ namespace BaseQueryPlugin
         #region datagridview鼠标右键菜单
         private void dataGridView1_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             selectedColumn = dataGridView1.Columns[e.ColumnIndex];
             if (selectedColumn is DataGridViewLinkColumn)
             {
@@ -400,6 +402,7 @@ namespace BaseQueryPlugin
         /// <param name="e"></param>
         private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             DataGridViewCell cell = dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex];
             if (cell.OwningColumn.Name == "colSelect" && !Equals(cell.Value, cell.EditedFormattedValue))
             {
