@@ -126,7 +126,7 @@ namespace BaseQueryPlugin
             this.contextMenuStrip2 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.取消收藏ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
-            this.sToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.预览ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.下载ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.评价ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.详细信息ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1331,7 +1331,7 @@ namespace BaseQueryPlugin
             this.contextMenuStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.取消收藏ToolStripMenuItem,
             this.toolStripMenuItem1,
-            this.sToolStripMenuItem,
+            this.预览ToolStripMenuItem,
             this.下载ToolStripMenuItem,
             this.评价ToolStripMenuItem,
             this.详细信息ToolStripMenuItem});
@@ -1350,12 +1350,12 @@ namespace BaseQueryPlugin
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
             this.toolStripMenuItem1.Size = new System.Drawing.Size(119, 6);
             // 
-            // sToolStripMenuItem
+            // 预览ToolStripMenuItem
             // 
-            this.sToolStripMenuItem.Name = "sToolStripMenuItem";
-            this.sToolStripMenuItem.Size = new System.Drawing.Size(122, 22);
-            this.sToolStripMenuItem.Text = "预览";
-            this.sToolStripMenuItem.Click += new System.EventHandler(this.sToolStripMenuItem_Click);
+            this.预览ToolStripMenuItem.Name = "预览ToolStripMenuItem";
+            this.预览ToolStripMenuItem.Size = new System.Drawing.Size(122, 22);
+            this.预览ToolStripMenuItem.Text = "预览";
+            this.预览ToolStripMenuItem.Click += new System.EventHandler(this.预览ToolStripMenuItem_Click);
             // 
             // 下载ToolStripMenuItem
             // 
@@ -1516,7 +1516,7 @@ namespace BaseQueryPlugin
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip2;
         private System.Windows.Forms.ToolStripMenuItem 取消收藏ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem sToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 预览ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 下载ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 评价ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 详细信息ToolStripMenuItem;

@@ -104,7 +104,7 @@ namespace BaseQueryPlugin
             this.initFormInfo();
         }
 
-        private void sToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 预览ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.openDocument(this.getSelectedRow()["fullpath"].ToString());
         }
