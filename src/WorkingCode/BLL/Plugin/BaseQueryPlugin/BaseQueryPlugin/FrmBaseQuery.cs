@@ -335,7 +335,7 @@ namespace BaseQueryPlugin
                 picType = dataGridView1.Rows[i].Cells["format"].Value.ToString();
                 if (_PictureTypeBitmap.ContainsKey(picType))
                 {
-                    ((DataGridViewImageCell)dataGridView1.Rows[i].Cells["formatImage"]).Value = _PictureTypeBitmap[picType];
+                    dataGridView1.Rows[i].Cells["formatImage"].Value = _PictureTypeBitmap[picType];
                 }
             }
         }
