@@ -826,8 +826,7 @@ namespace BaseQueryPlugin
             DataRow[] drarr = fieldName == "fileSize"
                 ? _DocDataTable.Select().OrderBy(dr => (sortType == "desc" ? -1 : 1) * this.getSizeKiloBit(dr["fileSize"].ToString())).ToArray()
                 : _DocDataTable.Select("", fieldName + " " + sortType);
-            DataTable dt2 = new DataTable();
-            dt2 = _DocDataTable.Clone();
+            DataTable dt2 = _DocDataTable.Clone();
             foreach (DataRow dr in drarr)
             {
                 dt2.ImportRow(dr);//然后加入每一行 
@@ -882,7 +881,6 @@ namespace BaseQueryPlugin
             int sPos = 0;
             //用于传递到分页集合中的数据
             int numberCount = 0;
-            _CurrentPageTable = new DataTable();
             _CurrentPageTable = _DocDataTable.Clone();
             //文档集合的总数
             if (pageCurrent == pageCount)
