@@ -983,7 +983,7 @@ namespace BaseQueryPlugin
                 }
                 else
                 {
-                    pageCurrent = Convert.ToInt16(txtJumpPage.Text);
+                    pageCurrent = pageNumber;
 
                     nCurrent = pageSize * (pageCurrent - 1);
                     this.LoadData();
