@@ -572,15 +572,15 @@ namespace BaseQueryPlugin
         private double getSizeKiloBit(string sizeStr)
         {
             double result = 0;
-            string sizeStrs = sizeStr.Substring(0, sizeStr.Length - 2);
-            string sizeStrss = sizeStr.Substring(sizeStr.Length - 2, 2);
-            if (sizeStrss.ToUpper() == "MB")
+            string sizeNumber = sizeStr.Substring(0, sizeStr.Length - 2);
+            string sizeUnit = sizeStr.Substring(sizeStr.Length - 2, 2);
+            if (sizeUnit.ToUpper() == "MB")
             {
-                result = Convert.ToDouble(sizeStrs) * 1024;
+                result = Convert.ToDouble(sizeNumber) * 1024;
             }
             else
             {
-                result = Convert.ToDouble(sizeStrs);
+                result = Convert.ToDouble(sizeNumber);
             }
             return result;
         }
