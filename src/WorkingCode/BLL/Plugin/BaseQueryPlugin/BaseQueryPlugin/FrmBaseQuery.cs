@@ -536,14 +536,14 @@ namespace BaseQueryPlugin
             string result = string.Empty;
             try
             {
-                bool flage = false;
+                bool flag = false;
                 double sumSize = 0;
                 foreach (DataGridViewRow dr in dataGridView1.Rows)
                 {
                     try
                     {
-                        flage = (bool)dr.Cells["colSelect"].Value;
-                        if (flage)
+                        flag = (bool)dr.Cells["colSelect"].Value;
+                        if (flag)
                         {
                             sumSize += getSizeKiloBit(dr.Cells["fileSize"].Value.ToString());
                         }
